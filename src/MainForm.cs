@@ -23,6 +23,7 @@ namespace TRD
             MainMenuStrip = menu;
             Controls.Add(menu);
             Text = "TRD";
+            Size = new System.Drawing.Size(1400, 860);
             WindowState = FormWindowState.Maximized;
         }
 

@@ -653,9 +653,9 @@ namespace TRD
             // panelControl6
             // 
             this.panelControl6.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl6.Controls.Add(this.panelControl15);
             this.panelControl6.Controls.Add(this.panelControl9);
             this.panelControl6.Controls.Add(this.panelControl19);
-            this.panelControl6.Controls.Add(this.panelControl15);
             this.panelControl6.Controls.Add(this.labelControl2);
             this.panelControl6.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl6.Location = new System.Drawing.Point(0, 0);
