@@ -321,6 +321,7 @@ namespace TRD
             catch (Exception excpt)
             {
                 this.Cursor = Cursors.Arrow;
+                if (ConstClass._MAIN != null) { ConstClass._MAIN.Cursor = Cursors.Arrow; }
                 MessageBox.Show(excpt.Message);
             }
         }

@@ -160,7 +160,7 @@ namespace TRD.Tests
             }
         }
 
-        private static void Execute(string sql)
+        public static void Execute(string sql)
         {
             using (NpgsqlConnection conn = Open())
             {
