@@ -280,12 +280,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             grid = control;
             DataGridView t = grid.Table;
-            t.CurrentCellDirtyStateChanged += delegate { if (t.IsCurrentCellDirty) { t.CommitEdit(DataGridViewDataErrorContexts.Commit); } };
-            t.CellValueChanged += delegate (object sender, DataGridViewCellEventArgs e)
+            t.CellMouseClick += delegate (object sender, DataGridViewCellMouseEventArgs e)
             {
-                if (filling || !checkColumn || e.ColumnIndex != 0 || e.RowIndex < 0) { return; }
-                if (true.Equals(t[0, e.RowIndex].Value)) { checkedRows.Add(order[e.RowIndex]); }
-                else { checkedRows.Remove(order[e.RowIndex]); }
+                if (!checkColumn || e.ColumnIndex != 0 || e.RowIndex < 0) { return; }
+                int source = order[e.RowIndex];
+                if (!checkedRows.Remove(source)) { checkedRows.Add(source); }
+                t[0, e.RowIndex].Value = checkedRows.Contains(source);
             };
             t.CurrentCellChanged += delegate
             {
@@ -320,7 +320,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             checkColumn = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
             if (checkColumn)
             {
-                t.Columns.Add(new DataGridViewCheckBoxColumn { Width = OptionsSelection.CheckBoxSelectorColumnWidth, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
+                t.Columns.Add(new DataGridViewCheckBoxColumn { ReadOnly = true, Width = OptionsSelection.CheckBoxSelectorColumnWidth, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
             }
 
             shown = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();

@@ -61,6 +61,12 @@ namespace TRD.Tests
 
         private string[] Names { get { return Column(3); } }
 
+        // a click on the row's check box
+        private void Check(int row)
+        {
+            Ui.Call(Table, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+        }
+
         private void Tool(string text)
         {
             Ui.Find<ToolStrip>(screen).First().Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
@@ -219,7 +225,9 @@ namespace TRD.Tests
                 Assert.Equal(new[] { "변경할 자료를 체크선택 하십시오." }, Dialogs.Answer(change.PerformClick, DialogResult.OK));
                 Assert.Equal(new[] { "거래중", "거래중", "거래완료" }, Column(Table.ColumnCount - 1));
 
-                Table[0, 1].Value = true;
+                Check(0);
+                Check(1);
+                Check(0);
                 Assert.Equal(new[] { "상태를 변경하시겠습니까?", "저장 완료" }, Dialogs.Answer(change.PerformClick, DialogResult.Yes, DialogResult.OK));
                 DataTable rows = Db.Query("SELECT cust_cd, trd_cd, sale_yn, to_char(sale_dt, 'YYYY-MM-DD') FROM " + info[1] + " WHERE comp_cd = @c ORDER BY cust_cd, trd_cd");
                 Assert.Equal(new object[] { "C1", 1, "N", DBNull.Value }, rows.Rows[0].ItemArray);
@@ -238,7 +246,7 @@ namespace TRD.Tests
                 Open(name);
                 Assert.Equal(new[] { "삭제할 자료를 체크선택 하십시오." }, Dialogs.Answer(() => Tool("삭제"), DialogResult.OK));
 
-                Table[0, 0].Value = true;
+                Check(0);
                 Assert.Equal(new[] { "삭제하시겠습니까?" }, Dialogs.Answer(() => Tool("삭제"), DialogResult.No));
                 Assert.Equal(3, Table.RowCount);
 
