@@ -22,28 +22,36 @@ namespace ControlLib
             m_Search = search;
             m_Form = form;
 
-            DateTime today = DateTime.Today;
-            DateTime monday = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
-            DateTime month = new DateTime(today.Year, today.Month, 1);
-
             ContextMenuStrip menu = new ContextMenuStrip();
-            Add(menu, "오늘", today, today);
-            Add(menu, "이번주", monday, today);
-            Add(menu, "지난주", monday.AddDays(-7), monday.AddDays(-1));
-            Add(menu, "이번달", month, today);
-            Add(menu, "지난달", month.AddMonths(-1), month.AddDays(-1));
-            Add(menu, "올해", new DateTime(today.Year, 1, 1), today);
+            Add(menu, "오늘", t => t, t => t);
+            Add(menu, "이번주", Monday, t => t);
+            Add(menu, "지난주", t => Monday(t).AddDays(-7), t => Monday(t).AddDays(-1));
+            Add(menu, "이번달", Month, t => t);
+            Add(menu, "지난달", t => Month(t).AddMonths(-1), t => Month(t).AddDays(-1));
+            Add(menu, "올해", t => new DateTime(t.Year, 1, 1), t => t);
 
             button.ContextMenuStrip = menu;
             button.Click += delegate { menu.Show(button, 0, button.Height); };
         }
 
-        private void Add(ContextMenuStrip menu, string text, DateTime from, DateTime to)
+        private static DateTime Monday(DateTime day)
+        {
+            return day.AddDays(-(((int)day.DayOfWeek + 6) % 7));
+        }
+
+        private static DateTime Month(DateTime day)
+        {
+            return new DateTime(day.Year, day.Month, 1);
+        }
+
+        // The period is worked out from the day it is picked on.
+        private void Add(ContextMenuStrip menu, string text, Func<DateTime, DateTime> from, Func<DateTime, DateTime> to)
         {
             menu.Items.Add(text, null, delegate
             {
-                m_From.DateTime = from;
-                m_To.DateTime = to;
+                DateTime today = DateTime.Today;
+                m_From.DateTime = from(today);
+                m_To.DateTime = to(today);
                 if (m_Search) { m_Form.searchProc(); }
             });
         }

@@ -162,6 +162,7 @@ namespace TRD.Tests
                 Assert.Equal(name == "TradeStoreList" ? "행복카페" : "홍길동", Get<TextEdit>(info[2]).Text);
                 Assert.Equal("15,000,000", Get<TextEdit>(info[3]).Text);
                 Assert.Equal("역세권", Get<MemoEdit>("memoEdit_ITEM_TEXT").Text);
+                Assert.True(Get<Control>("panelControl15").Left >= Get<Control>("panelControl9").Right, "the memo is not under the fields");
                 Assert.Equal(new[] { "test/" + info[8] + "1.png", "test/" + info[8] + "2.png" }, images.Controls.Cast<Control>().Select(c => c.Tag));
 
                 Table.CurrentCell = Table[1, 1];
