@@ -108,16 +108,16 @@ BEGIN
     RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION TradeStoreList_Delete(comp_cd text, locale text)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE n integer;
+-- returns the IMG_PATH of the deleted picture rows, whose files the screen then deletes
+DROP FUNCTION IF EXISTS TradeStoreList_Delete(text, text);
+CREATE FUNCTION TradeStoreList_Delete(comp_cd text, locale text)
+RETURNS TABLE ("IMG_PATH" text) LANGUAGE plpgsql AS $$
 BEGIN
-    DELETE FROM trade_store_img i USING adata a
-     WHERE i.comp_cd = $1 AND i.cust_cd = a.cust_cd AND i.trd_cd = a.trd_cd;
+    RETURN QUERY DELETE FROM trade_store_img i USING adata a
+     WHERE i.comp_cd = $1 AND i.cust_cd = a.cust_cd AND i.trd_cd = a.trd_cd
+     RETURNING i.img_path;
     DELETE FROM trade_store t USING adata a
      WHERE t.comp_cd = $1 AND t.cust_cd = a.cust_cd AND t.trd_cd = a.trd_cd;
-    GET DIAGNOSTICS n = ROW_COUNT;
-    RETURN n;
 END $$;
 
 -- $6 search: part of the item name or the customer name
@@ -157,14 +157,14 @@ BEGIN
     RETURN n;
 END $$;
 
-CREATE OR REPLACE FUNCTION UsedTradeList_Delete(comp_cd text, locale text)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE n integer;
+-- returns the IMG_PATH of the deleted picture rows, whose files the screen then deletes
+DROP FUNCTION IF EXISTS UsedTradeList_Delete(text, text);
+CREATE FUNCTION UsedTradeList_Delete(comp_cd text, locale text)
+RETURNS TABLE ("IMG_PATH" text) LANGUAGE plpgsql AS $$
 BEGIN
-    DELETE FROM used_trade_img i USING adata a
-     WHERE i.comp_cd = $1 AND i.cust_cd = a.cust_cd AND i.trd_cd = a.trd_cd;
+    RETURN QUERY DELETE FROM used_trade_img i USING adata a
+     WHERE i.comp_cd = $1 AND i.cust_cd = a.cust_cd AND i.trd_cd = a.trd_cd
+     RETURNING i.img_path;
     DELETE FROM used_trade u USING adata a
      WHERE u.comp_cd = $1 AND u.cust_cd = a.cust_cd AND u.trd_cd = a.trd_cd;
-    GET DIAGNOSTICS n = ROW_COUNT;
-    RETURN n;
 END $$;

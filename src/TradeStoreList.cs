@@ -286,7 +286,7 @@ namespace TRD
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     file = ConstClass._FILE_URL + UtilClass.toStr(dt.Rows[i]["IMG_PATH"], "");
-                    if (UtilClass.isNull(file)) { continue; }
+                    if (UtilClass.isNull(dt.Rows[i]["IMG_PATH"])) { continue; }
 
                     pic = new PictureBox();
                     pic.Parent = xtraScrollableControl_Image;
@@ -298,7 +298,7 @@ namespace TRD
                     pic.Width = xtraScrollableControl_Image.Height;
                     pic.SizeMode = PictureBoxSizeMode.Zoom;
                     // Tag keeps the stored path without the _FILE_URL prefix. The double-click
-                    // viewer and deleteProc both read this value.
+                    // viewer reads this value.
                     pic.Tag = UtilClass.toStr(dt.Rows[i]["IMG_PATH"], "");
                     pic.Cursor = Cursors.Hand;
 
@@ -312,6 +312,7 @@ namespace TRD
                         {
                             TRD_ImageForm imgForm = new TRD_ImageForm(UtilClass.toStr((sender as PictureBox).Tag, ""));
                             imgForm.ShowDialog();
+                            imgForm.Dispose();
                         }
                     };
                 }
@@ -386,12 +387,12 @@ namespace TRD
 
                 #region 사진파일 삭제
 
-                // Files are removed only after the server delete succeeds, so a failed delete
-                // keeps the pictures on disk.
-                for (int i = 0; i < xtraScrollableControl_Image.Controls.Count; i++)
+                // The delete returns the IMG_PATH of every deleted row's pictures. Files are removed
+                // only after the server delete succeeds, so a failed delete keeps the pictures on disk.
+                for (int i = 0; i < r.DataList.Tables[0].Rows.Count; i++)
                 {
                     //파일 삭제
-                    ClientClass.DeleteFile(UtilClass.toStr(xtraScrollableControl_Image.Controls[i].Tag, ""));
+                    ClientClass.DeleteFile(UtilClass.toStr(r.DataList.Tables[0].Rows[i]["IMG_PATH"], ""));
                 }
 
                 #endregion

@@ -228,13 +228,12 @@ namespace TRD
 
                 for ( int i = 0; i < tbl.Rows.Count; i++ )
                 {
-                    // file_url is the file base plus IMG_PATH, so when IMG_PATH is empty the
-                    // result is only the base and the isNull check below is left to decide about
-                    // it. Tag keeps the bare IMG_PATH, and both the enlarge dialog and file
-                    // deletion use that value, not the full URL.
+                    // file_url is the file base plus IMG_PATH; a row with an empty IMG_PATH is
+                    // skipped. Tag keeps the bare IMG_PATH, which the enlarge dialog uses, not the
+                    // full URL.
                     string file_url = ConstClass._FILE_URL + UtilClass.toStr( tbl.Rows[i]["IMG_PATH"], "" );
 
-                    if ( UtilClass.isNull( file_url ) )
+                    if ( UtilClass.isNull( tbl.Rows[i]["IMG_PATH"] ) )
                         continue;
 
                     PictureBox pic = new PictureBox();
@@ -258,6 +257,7 @@ namespace TRD
                         {
                             TRD_ImageForm frm = new TRD_ImageForm( UtilClass.toStr( ( sender as PictureBox ).Tag, "" ) );
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                     };
                 }
@@ -317,12 +317,11 @@ namespace TRD
                 if ( resultData.isError )
                     throw new Exception( resultData.ResultValue );
 
-                // Deletes the files behind the thumbnails currently in the image strip, which
-                // ShowDetail filled for the focused row only, not for every checked row. The loop
-                // runs after the server delete has reported success, so a failed delete leaves all
-                // files in place.
-                for ( int i = 0; i < this.xtraScrollableControl_Image.Controls.Count; i++ )
-                    ClientClass.DeleteFile( UtilClass.toStr( this.xtraScrollableControl_Image.Controls[i].Tag, "" ) );
+                // Deletes the files of every deleted row's pictures, whose IMG_PATH the delete
+                // returns. The loop runs after the server delete has reported success, so a failed
+                // delete leaves all files in place.
+                for ( int i = 0; i < resultData.DataList.Tables[0].Rows.Count; i++ )
+                    ClientClass.DeleteFile( UtilClass.toStr( resultData.DataList.Tables[0].Rows[i]["IMG_PATH"], "" ) );
 
                 this.Cursor = Cursors.Arrow;
 

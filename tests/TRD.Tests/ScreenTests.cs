@@ -240,20 +240,27 @@ namespace TRD.Tests
 
         [Theory]
         [MemberData(nameof(Both))]
-        public void DeleteRemovesTheCheckedRowsAndTheFocusedRowsPictures(string name)
+        public void DeleteRemovesTheCheckedRowsAndTheirPictures(string name)
         {
             Ui.Run(() =>
             {
                 Open(name);
                 Assert.Equal(new[] { "삭제할 자료를 체크선택 하십시오." }, Dialogs.Answer(() => Tool("삭제"), DialogResult.OK));
 
-                Check(0);
+                // the focused first row shows pictures but is not checked: they stay
+                Check(1);
                 Assert.Equal(new[] { "삭제하시겠습니까?" }, Dialogs.Answer(() => Tool("삭제"), DialogResult.No));
                 Assert.Equal(3, Table.RowCount);
-
                 Assert.Equal(new[] { "삭제하시겠습니까?", "삭제 완료." }, Dialogs.Answer(() => Tool("삭제"), DialogResult.Yes, DialogResult.OK));
-                Assert.Equal(new[] { info[6], info[7] }, Names);
-                Assert.Equal(2, Db.Query("SELECT * FROM " + info[1] + " WHERE comp_cd = @c").Rows.Count);
+                Assert.Equal(new[] { info[5], info[7] }, Names);
+                Assert.True(File.Exists(ConstClass._FILE_URL + "test/" + info[8] + "1.png"));
+
+                // the checked first row goes with its pictures while another row is focused
+                Check(0);
+                Table.CurrentCell = Table[1, 1];
+                Assert.Equal(new[] { "삭제하시겠습니까?", "삭제 완료." }, Dialogs.Answer(() => Tool("삭제"), DialogResult.Yes, DialogResult.OK));
+                Assert.Equal(new[] { info[7] }, Names);
+                Assert.Equal(1, Db.Query("SELECT * FROM " + info[1] + " WHERE comp_cd = @c").Rows.Count);
                 Assert.Equal(0, Db.Query("SELECT * FROM " + info[1] + "_img WHERE comp_cd = @c").Rows.Count);
                 Assert.False(File.Exists(ConstClass._FILE_URL + "test/" + info[8] + "1.png"));
                 Assert.False(File.Exists(ConstClass._FILE_URL + "test/" + info[8] + "2.png"));
