@@ -36,8 +36,7 @@ namespace TRD
             // 엔터 키 검색
             textEdit_Search.KeyPress += delegate(object sender, KeyPressEventArgs e)
             {
-                // KeyChar 13 is the Enter key.
-                if (e.KeyChar == 13)
+                if (e.KeyChar == '\r')
                 {
                     searchProc();
                 }
@@ -87,11 +86,11 @@ namespace TRD
                         dtONE.Rows.Add(dr);
                     }
 
-                    ClientLib.CommonService.ResultData result1 = new ClientLib.CommonService.ResultData();
-                    result1.TableData = dtONE;
+                    ClientLib.CommonService.ResultData rData = new ClientLib.CommonService.ResultData();
+                    rData.TableData = dtONE;
 
                     //HACK : Make Array
-                    CommonService.ResultData[] tb = new CommonService.ResultData[] { result1 };
+                    CommonService.ResultData[] tb = new CommonService.ResultData[] { rData };
 
                     //HACK : Make Param
                     ClientLib.CommonService.SerializedSqlParam[] p = new ClientLib.CommonService.SerializedSqlParam[]
@@ -135,9 +134,9 @@ namespace TRD
                     dateEdit_FDATE.EditValue = DateTime.Now;
                     // The start date is the first of the end date's month. The "yyyy-MM" text plus
                     // "-01" turns the 17th of a month into the 1st of that same month.
-                    dateEdit_SDATE.EditValue = Convert.ToDateTime(Convert.ToDateTime(dateEdit_FDATE.DateTime).ToString("yyyy-MM") + "-01");
+                    dateEdit_SDATE.EditValue = Convert.ToDateTime(dateEdit_FDATE.DateTime.ToString("yyyy-MM") + "-01");
 
-                    ControlLib.J_PeriodSearch period = new ControlLib.J_PeriodSearch(dateEdit_SDATE, dateEdit_FDATE, simpleButton_Date, true, this);
+                    new ControlLib.J_PeriodSearch(dateEdit_SDATE, dateEdit_FDATE, simpleButton_Date, true, this);
 
                     gridView_Main.OptionsSelection.MultiSelect = true;
                     gridView_Main.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
@@ -366,11 +365,11 @@ namespace TRD
                     dtONE.Rows.Add(dr);
                 }
 
-                ClientLib.CommonService.ResultData result1 = new ClientLib.CommonService.ResultData();
-                result1.TableData = dtONE;
+                ClientLib.CommonService.ResultData rData = new ClientLib.CommonService.ResultData();
+                rData.TableData = dtONE;
 
                 //HACK : Make Array
-                CommonService.ResultData[] tb = new CommonService.ResultData[] { result1 };
+                CommonService.ResultData[] tb = new CommonService.ResultData[] { rData };
 
                 //HACK : Make Param
                 ClientLib.CommonService.SerializedSqlParam[] p = new ClientLib.CommonService.SerializedSqlParam[]

@@ -48,7 +48,7 @@ namespace TRD
                 {
                     // Only the checked rows are sent. When nothing is checked, the thrown message
                     // is shown by the catch and no request is made.
-                    int[] nSel = gridView_Main.GetSelectedRows() as int[];
+                    int[] nSel = gridView_Main.GetSelectedRows();
                     if ( nSel == null || nSel.Length < 1 )
                         throw new Exception( "변경할 자료를 체크선택 하십시오." );
                     if ( MessageBox.Show( "상태를 변경하시겠습니까?", "상태 변경",
@@ -116,7 +116,7 @@ namespace TRD
                     // example, a date of 2024-03-17 is cut to "2024-03", then "-01" is added to
                     // give 2024-03-01.
                     this.dateEdit_SDATE.DateTime = Convert.ToDateTime( this.dateEdit_FDATE.DateTime.ToString( "yyyy-MM" ) + "-01" );
-                    J_PeriodSearch period = new J_PeriodSearch( this.dateEdit_SDATE, this.dateEdit_FDATE, this.simpleButton_Date, true, this );
+                    new J_PeriodSearch( this.dateEdit_SDATE, this.dateEdit_FDATE, this.simpleButton_Date, true, this );
 
                     // Re-applies the check-box multi-select settings from the designer before the
                     // first search. The status change and delete handlers only act on rows picked
@@ -279,7 +279,7 @@ namespace TRD
         {
             try
             {
-                int[] nSel = gridView_Main.GetSelectedRows() as int[];
+                int[] nSel = gridView_Main.GetSelectedRows();
                 if ( nSel == null || nSel.Length < 1 )
                     throw new Exception( "삭제할 자료를 체크선택 하십시오." );
                 if ( MessageBox.Show( "삭제하시겠습니까?", "삭제",
